@@ -1,0 +1,4 @@
+// Stands in for Unity's UnityEngine namespace outside the engine.
+namespace UnityEngine
+{
+}
